@@ -100,26 +100,31 @@ namespace ParcelTracker
             // 
             this.MenuItemAbroadCommon.Name = "MenuItemAbroadCommon";
             resources.ApplyResources(this.MenuItemAbroadCommon, "MenuItemAbroadCommon");
+            this.MenuItemAbroadCommon.Click += new System.EventHandler(this.MenuItemAbroadCommon_Click);
             // 
             // MenuItemCJKorea
             // 
             this.MenuItemCJKorea.Name = "MenuItemCJKorea";
             resources.ApplyResources(this.MenuItemCJKorea, "MenuItemCJKorea");
+            this.MenuItemCJKorea.Click += new System.EventHandler(this.MenuItemCJKorea_Click);
             // 
             // MenuItemHanjin
             // 
             this.MenuItemHanjin.Name = "MenuItemHanjin";
             resources.ApplyResources(this.MenuItemHanjin, "MenuItemHanjin");
+            this.MenuItemHanjin.Click += new System.EventHandler(this.MenuItemHanjin_Click);
             // 
             // MenuItemLotteGlobal
             // 
             this.MenuItemLotteGlobal.Name = "MenuItemLotteGlobal";
             resources.ApplyResources(this.MenuItemLotteGlobal, "MenuItemLotteGlobal");
+            this.MenuItemLotteGlobal.Click += new System.EventHandler(this.MenuItemLotteGlobal_Click);
             // 
             // MenuItemKoreaPost
             // 
             this.MenuItemKoreaPost.Name = "MenuItemKoreaPost";
             resources.ApplyResources(this.MenuItemKoreaPost, "MenuItemKoreaPost");
+            this.MenuItemKoreaPost.Click += new System.EventHandler(this.MenuItemKoreaPost_Click);
             // 
             // toolStripSeparator1
             // 
@@ -130,6 +135,7 @@ namespace ParcelTracker
             // 
             this.MenuItemMainExit.Name = "MenuItemMainExit";
             resources.ApplyResources(this.MenuItemMainExit, "MenuItemMainExit");
+            this.MenuItemMainExit.Click += new System.EventHandler(this.MenuItemMainExit_Click);
             // 
             // 도움말HToolStripMenuItem
             // 
@@ -142,6 +148,7 @@ namespace ParcelTracker
             // 
             this.프로그램정보PToolStripMenuItem.Name = "프로그램정보PToolStripMenuItem";
             resources.ApplyResources(this.프로그램정보PToolStripMenuItem, "프로그램정보PToolStripMenuItem");
+            this.프로그램정보PToolStripMenuItem.Click += new System.EventHandler(this.프로그램정보PToolStripMenuItem_Click);
             // 
             // MainStatus
             // 

@@ -22,7 +22,7 @@ namespace ParcelTracker
             }
             else if (RadioAbroad.Checked)
             {
-                return Tracker.Trackers["abroad"];
+                urlTemp = Tracker.Trackers["abroad"];
             }
             else
             {
@@ -124,7 +124,42 @@ namespace ParcelTracker
 
         private void MenuItemAliTaoInitial_Click(object sender, EventArgs e)
         {
+            this.OpenUrl(Tracker.Trackers["china"]);
+        }
 
+        private void MenuItemAbroadCommon_Click(object sender, EventArgs e)
+        {
+            this.OpenUrl(Tracker.Trackers["abroad"]);
+        }
+
+        private void MenuItemCJKorea_Click(object sender, EventArgs e)
+        {
+            this.OpenUrl(Tracker.Trackers["cj"]);
+        }
+
+        private void MenuItemHanjin_Click(object sender, EventArgs e)
+        {
+            this.OpenUrl(Tracker.Trackers["hanjin"]);
+        }
+
+        private void MenuItemLotteGlobal_Click(object sender, EventArgs e)
+        {
+            this.OpenUrl(Tracker.Trackers["lotte-global"]);
+        }
+
+        private void MenuItemKoreaPost_Click(object sender, EventArgs e)
+        {
+            this.OpenUrl(Tracker.Trackers["epost"]);
+        }
+
+        private void MenuItemMainExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void 프로그램정보PToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Application.ProductName + " " + Application.ProductVersion, "프로그램 정보");
         }
 
         // Parcel tracking functions

@@ -26,6 +26,11 @@ namespace ParcelTracker.Tests
             return Find<ToolStrip>(form, strip).Items[name];
         }
 
+        private static ToolStripItem FileMenuItem(Form form, string name)
+        {
+            return ((ToolStripMenuItem)Item(form, "MenuMain", "MenuItemFile")).DropDownItems[name];
+        }
+
         private static MainForm Track(string radio)
         {
             var form = ShowForm();
@@ -53,6 +58,66 @@ namespace ParcelTracker.Tests
             {
                 AssertLoaded(form, Tracker.Trackers["china"] + ParcelNo);
             }
+        }
+
+        [Fact]
+        public void TrackAbroadLoadsTemplateWithParcelNumber()
+        {
+            using (var form = Track("RadioAbroad"))
+            {
+                AssertLoaded(form, Tracker.Trackers["abroad"] + ParcelNo);
+            }
+        }
+
+        [Fact]
+        public void TrackWithoutSearchMethodShowsErrorAndLoadsNothing()
+        {
+            using (var form = Track(null))
+            {
+                Assert.Equal("오류: URL을 설정하지 못했습니다", Item(form, "MainStatus", "StripProgressText").Text);
+                Assert.Equal(0, ((ToolStripProgressBar)Item(form, "MainStatus", "StripLoadProgress")).Value);
+                Assert.Null(Find<ChromiumWebBrowser>(form, "BrowserComponent").Address);
+            }
+        }
+
+        [Fact]
+        public void ShortcutButtonsLoadTheirTrackers()
+        {
+            var shortcuts = new[]
+            {
+                new[] { "ButtonCJLogis", "cj" },
+                new[] { "ButtonHanjin", "hanjin" },
+                new[] { "ButtonLotteGlobal", "lotte-global" },
+                new[] { "ButtonShortcutUniPass", "unipass" },
+                new[] { "ButtonKorPost", "epost" },
+            };
+            using (var form = ShowForm())
+            {
+                foreach (var shortcut in shortcuts)
+                {
+                    Find<Button>(form, shortcut[0]).PerformClick();
+                    AssertLoaded(form, Tracker.Trackers[shortcut[1]]);
+                }
+            }
+        }
+
+        [Fact]
+        public void ResetEmptiesParcelNumber()
+        {
+            using (var form = ShowForm())
+            {
+                Find<TextBox>(form, "TextboxParcelNo").Text = ParcelNo;
+                FileMenuItem(form, "MenuItemReset").PerformClick();
+                Assert.Equal("", Find<TextBox>(form, "TextboxParcelNo").Text);
+            }
+        }
+
+        [Fact]
+        public void ExitClosesForm()
+        {
+            var form = ShowForm();
+            FileMenuItem(form, "MenuItemMainExit").PerformClick();
+            Assert.True(form.IsDisposed);
         }
     }
 }
