@@ -29,8 +29,7 @@ namespace ParcelTracker
                 return "";
             }
 
-            string url = urlTemp + parcelNo;
-            return url;
+            return urlTemp + parcelNo;
         }
 
         /// <summary>
@@ -54,9 +53,7 @@ namespace ParcelTracker
                 return "";
             }
 
-            var parcelOnly = String.Join(",", parcelNos);
-            string url = urlTemp + parcelOnly;
-            return url;
+            return urlTemp + String.Join(",", parcelNos);
         }
 
         private void OpenUrl(string url)
